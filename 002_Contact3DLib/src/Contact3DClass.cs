@@ -326,5 +326,28 @@ namespace Contact3DLib {
         public virtual extern int InitVideoCodec();
         [DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+        // Events
+        public virtual extern event IContact3DEvents_ReadyStateChangeEventHandler ReadyStateChange;
+        public virtual extern event IContact3DEvents_OnSceneChangedEventHandler OnSceneChanged;
+        public virtual extern event IContact3DEvents_OnEventEventHandler OnEvent;
+        public virtual extern event IContact3DEvents_OnFieldChangedEventHandler OnFieldChanged;
+        public virtual extern event IContact3DEvents_OnAvatarNewEventHandler OnAvatarNew;
+        public virtual extern event IContact3DEvents_OnAvatarDeleteEventHandler OnAvatarDelete;
+        public virtual extern event IContact3DEvents_OnGroupJoinEventHandler OnGroupJoin;
+        public virtual extern event IContact3DEvents_OnGroupLeaveEventHandler OnGroupLeave;
+        public virtual extern event IContact3DEvents_OnTextEventHandler OnText;
+        public virtual extern event IContact3DEvents_OnSharedEventEventHandler OnSharedEvent;
+        public virtual extern event IContact3DEvents_OnErrorEventHandler OnError;
+        public virtual extern event IContact3DEvents_OnPrivateEventEventHandler OnPrivateEvent;
+        public virtual extern event IContact3DEvents_OnPrivateTextEventHandler OnPrivateText;
+        public virtual extern event IContact3DEvents_OnConnectEventHandler OnConnect;
+        public virtual extern event IContact3DEvents_OnReconnectEventHandler OnReconnect;
+        public virtual extern event IContact3DEvents_OnSceneNewEventHandler OnSceneNew;
+        public virtual extern event IContact3DEvents_OnSceneDeleteEventHandler OnSceneDelete;
+        public virtual extern event IContact3DEvents_OnAvatarMouseClickEventHandler OnAvatarMouseClick;
+        public virtual extern event IContact3DEvents_OnAvatarLoadedEventHandler OnAvatarLoaded;
+        public virtual extern event IContact3DEvents_OnAvatarVisibleEventHandler OnAvatarVisible;
+        public virtual extern event IContact3DEvents_OnAvatarMoveEventHandler OnAvatarMove;
+        public virtual extern event IContact3DEvents_OnProgressEventHandler OnProgress;
     }
 }
