@@ -117,15 +117,13 @@ namespace Contact3DLib {
         void sendText([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string text);
         
         /// <summary>
-        /// The getters carry PreserveSig and the setters do not, so a failed get does not throw the
-        /// way a failed set does.
+        /// Getters and setters both go through the HRESULT, so a failed get throws the way a failed
+        /// set does.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1610743822)]
         bool AutoRecordVolume {
-            // PreserveSig on a getter means the native return value is taken directly as the bool
-            // result instead of through an HRESULT.
             [System.Runtime.InteropServices.DispIdAttribute(1610743822)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743822)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -139,7 +137,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743824)]
         bool EchoSuppression {
             [System.Runtime.InteropServices.DispIdAttribute(1610743824)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743824)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -149,7 +147,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743826)]
         bool Playback {
             [System.Runtime.InteropServices.DispIdAttribute(1610743826)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743826)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -159,7 +157,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743828)]
         bool Record {
             [System.Runtime.InteropServices.DispIdAttribute(1610743828)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743828)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -169,7 +167,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743830)]
         bool PlaybackGlobal {
             [System.Runtime.InteropServices.DispIdAttribute(1610743830)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743830)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -179,7 +177,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743832)]
         bool AutoVoice {
             [System.Runtime.InteropServices.DispIdAttribute(1610743832)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743832)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -193,7 +191,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743834)]
         int RecordVolume {
             [System.Runtime.InteropServices.DispIdAttribute(1610743834)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743834)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -203,7 +201,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743836)]
         int PlaybackVolume {
             [System.Runtime.InteropServices.DispIdAttribute(1610743836)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743836)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -213,7 +211,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743838)]
         int RecordThreshold {
             [System.Runtime.InteropServices.DispIdAttribute(1610743838)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743838)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -223,7 +221,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743840)]
         int BufferQuality {
             [System.Runtime.InteropServices.DispIdAttribute(1610743840)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743840)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -233,7 +231,7 @@ namespace Contact3DLib {
         [System.Runtime.InteropServices.DispIdAttribute(1610743842)]
         int BufferAggressiveness {
             [System.Runtime.InteropServices.DispIdAttribute(1610743842)]
-            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;
             [System.Runtime.InteropServices.DispIdAttribute(1610743842)]
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
