@@ -58,11 +58,11 @@ namespace Contact3DLib
             } 
         }
         
-        public void OnSceneChanged(string a)
+        public void OnSceneChanged(string url)
         {
             if (m_OnSceneChangedDelegate != null)
             {
-                m_OnSceneChangedDelegate(a);
+                m_OnSceneChangedDelegate(url);
                 return;
             } 
         }
@@ -70,11 +70,11 @@ namespace Contact3DLib
         /// <summary>
         /// The double is forwarded as received, with no range or NaN check.
         /// </summary>
-        public void OnEvent(string a, string b, double c)
+        public void OnEvent(string name, string value, double timeStamp)
         {
             if (m_OnEventDelegate != null)
             {
-                m_OnEventDelegate(a, b, c);
+                m_OnEventDelegate(name, value, timeStamp);
                 return;
             } 
         }
@@ -83,146 +83,146 @@ namespace Contact3DLib
         /// These arguments are typed object and are passed through as received, without conversion
         /// or null checks.
         /// </summary>
-        public void OnFieldChanged(object a, string b, object c, object d)
+        public void OnFieldChanged(object node, string fieldName, object field, object userData)
         {
             if (m_OnFieldChangedDelegate != null)
             {
-                m_OnFieldChangedDelegate(a, b, c, d);
+                m_OnFieldChangedDelegate(node, fieldName, field, userData);
                 return;
             } 
         }
         
-        public void OnAvatarNew(string a, string b)
+        public void OnAvatarNew(string nickname, string attributes)
         {
             if (m_OnAvatarNewDelegate != null)
             {
-                m_OnAvatarNewDelegate(a, b);
+                m_OnAvatarNewDelegate(nickname, attributes);
                 return;
             } 
         }
         
-        public void OnAvatarDelete(string a, string b)
+        public void OnAvatarDelete(string name, string attribute)
         {
             if (m_OnAvatarDeleteDelegate != null)
             {
-                m_OnAvatarDeleteDelegate(a, b);
+                m_OnAvatarDeleteDelegate(name, attribute);
                 return;
             } 
         }
         
-        public void OnGroupJoin(string a, string b, string c)
+        public void OnGroupJoin(string nickname, string attribute, string groupname)
         {
             if (m_OnGroupJoinDelegate != null)
             {
-                m_OnGroupJoinDelegate(a, b, c);
+                m_OnGroupJoinDelegate(nickname, attribute, groupname);
                 return;
             } 
         }
         
-        public void OnGroupLeave(string a, string b, string c)
+        public void OnGroupLeave(string nickname, string attribute, string groupname)
         {
             if (m_OnGroupLeaveDelegate != null)
             {
-                m_OnGroupLeaveDelegate(a, b, c);
+                m_OnGroupLeaveDelegate(nickname, attribute, groupname);
                 return;
             } 
         }
         
-        public void OnText(string a, string b, string c, string d)
+        public void OnText(string nickname, string text, string flagword, string groupname)
         {
             if (m_OnTextDelegate != null)
             {
-                m_OnTextDelegate(a, b, c, d);
+                m_OnTextDelegate(nickname, text, flagword, groupname);
                 return;
             } 
         }
         
-        public void OnSharedEvent(string a, string b, string c)
+        public void OnSharedEvent(string nickname, string tag, string value)
         {
             if (m_OnSharedEventDelegate != null)
             {
-                m_OnSharedEventDelegate(a, b, c);
+                m_OnSharedEventDelegate(nickname, tag, value);
                 return;
             } 
         }
         
-        public void OnError(string a)
+        public void OnError(string code)
         {
             if (m_OnErrorDelegate != null)
             {
-                m_OnErrorDelegate(a);
+                m_OnErrorDelegate(code);
                 return;
             } 
         }
         
-        public void OnPrivateEvent(string a, string b)
+        public void OnPrivateEvent(string name, string code)
         {
             if (m_OnPrivateEventDelegate != null)
             {
-                m_OnPrivateEventDelegate(a, b);
+                m_OnPrivateEventDelegate(name, code);
                 return;
             } 
         }
         
-        public void OnPrivateText(string a, string b, string c)
+        public void OnPrivateText(string nickname, string text, string flagword)
         {
             if (m_OnPrivateTextDelegate != null)
             {
-                m_OnPrivateTextDelegate(a, b, c);
+                m_OnPrivateTextDelegate(nickname, text, flagword);
                 return;
             } 
         }
         
-        public void OnConnect(string a)
+        public void OnConnect(string groupname)
         {
             if (m_OnConnectDelegate != null)
             {
-                m_OnConnectDelegate(a);
+                m_OnConnectDelegate(groupname);
                 return;
             } 
         }
         
-        public void OnReconnect(string a)
+        public void OnReconnect(string groupname)
         {
             if (m_OnReconnectDelegate != null)
             {
-                m_OnReconnectDelegate(a);
+                m_OnReconnectDelegate(groupname);
                 return;
             } 
         }
         
-        public void OnSceneNew(string a)
+        public void OnSceneNew(string scenename)
         {
             if (m_OnSceneNewDelegate != null)
             {
-                m_OnSceneNewDelegate(a);
+                m_OnSceneNewDelegate(scenename);
                 return;
             } 
         }
         
-        public void OnSceneDelete(string a)
+        public void OnSceneDelete(string scenename)
         {
             if (m_OnSceneDeleteDelegate != null)
             {
-                m_OnSceneDeleteDelegate(a);
+                m_OnSceneDeleteDelegate(scenename);
                 return;
             } 
         }
         
-        public void OnAvatarMouseClick(string a)
+        public void OnAvatarMouseClick(string nickname)
         {
             if (m_OnAvatarMouseClickDelegate != null)
             {
-                m_OnAvatarMouseClickDelegate(a);
+                m_OnAvatarMouseClickDelegate(nickname);
                 return;
             } 
         }
         
-        public void OnAvatarLoaded(string a, string b)
+        public void OnAvatarLoaded(string nickname, string url)
         {
             if (m_OnAvatarLoadedDelegate != null)
             {
-                m_OnAvatarLoadedDelegate(a, b);
+                m_OnAvatarLoadedDelegate(nickname, url);
                 return;
             } 
         }
@@ -231,11 +231,11 @@ namespace Contact3DLib
         /// The bool is forwarded as received, so the handler sees exactly the value the caller
         /// sent.
         /// </summary>
-        public void OnAvatarVisible(string a, bool b)
+        public void OnAvatarVisible(string nickname, bool visible)
         {
             if (m_OnAvatarVisibleDelegate != null)
             {
-                m_OnAvatarVisibleDelegate(a, b);
+                m_OnAvatarVisibleDelegate(nickname, visible);
                 return;
             } 
         }
@@ -244,12 +244,12 @@ namespace Contact3DLib
         /// All seven floats are forwarded in their received order, so the handler's parameters must
         /// keep the same order. None of the values is validated or scaled.
         /// </summary>
-        public void OnAvatarMove(string a, float b, float c, float d, 
-                float e, float f, float g, float h)
+        public void OnAvatarMove(string nickname, float x, float y, float z, 
+                float a, float b, float c, float d)
         {
             if (m_OnAvatarMoveDelegate != null)
             {
-                m_OnAvatarMoveDelegate(a, b, c, d, e, f, g, h);
+                m_OnAvatarMoveDelegate(nickname, x, y, z, a, b, c, d);
                 return;
             } 
         }
@@ -258,11 +258,11 @@ namespace Contact3DLib
         /// The value is passed through without clamping, so a handler must not assume it falls
         /// within any range.
         /// </summary>
-        public void OnProgress(int a)
+        public void OnProgress(int amount)
         {
             if (m_OnProgressDelegate != null)
             {
-                m_OnProgressDelegate(a);
+                m_OnProgressDelegate(amount);
                 return;
             } 
         }
