@@ -19,15 +19,14 @@ namespace Contact3DLib
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
-            // Interface id of the event source interface whose connection point is requested. The
-            // Guid(byte[]) constructor requires exactly 16 bytes.
-            Guid guid = new Guid(new Byte[] {0x12,0x30,0x6E,0x4B,0x45,0x6E,0xD0,0x11,0x93,0x9,0x0,0x20,0xAF,0xE0,0x5C,0xC8});
+            // Interface id of the event source interface whose connection point is requested.
+            Guid guid = typeof(IContact3DEvents).GUID;
             // A failing HRESULT surfaces here as an exception. Both fields then stay null, so the
             // next add call tries the lookup again.
             this.m_ConnectionPointContainer.FindConnectionPoint(
                 ref guid,
                 out tmp);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+            this.m_ConnectionPoint = tmp;
             // The list and m_ConnectionPoint are set together here and cleared together on the
             // last removal, so both are either null or non-null.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
