@@ -33,30 +33,30 @@ namespace Contact3DLib {
         [DispId(0x15), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string getWorldURL();
-        [DispId(0x16), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void replaceWorld([MarshalAs(UnmanagedType.IUnknown)] object nodes);
         /// <summary>
         /// The node argument crosses as a raw IUnknown, so it must be an object that came back from
         /// this control, such as from createVrmlFromString or createNode. A managed object would be
         /// wrapped in a COM callable wrapper that the viewer cannot use as a scene node.
         /// </summary>
-        [DispId(0x17), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void loadURL([MarshalAs(UnmanagedType.BStr)] string url, [MarshalAs(UnmanagedType.BStr)] string parameter);
+        [DispId(0x16), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void replaceWorld([MarshalAs(UnmanagedType.IUnknown)] object nodes);
         /// <summary>
         /// Both strings cross as BSTRs. A null string marshals as a null BSTR, which a native
         /// caller may treat differently from an empty one.
         /// </summary>
+        [DispId(0x17), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void loadURL([MarshalAs(UnmanagedType.BStr)] string url, [MarshalAs(UnmanagedType.BStr)] string parameter);
         [DispId(0x18), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void setDescription([MarshalAs(UnmanagedType.BStr)] string description);
         [DispId(0x19), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object createVrmlFromString([MarshalAs(UnmanagedType.BStr)] string vrmlSyntax);
-        [DispId(0x1a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern void createVrmlFromURL([MarshalAs(UnmanagedType.BStr)] string url, [MarshalAs(UnmanagedType.IDispatch)] object node, [MarshalAs(UnmanagedType.BStr)] string @event);
         /// <summary>
         /// Unlike the other node parameters, node here marshals as IDispatch rather than IUnknown,
         /// so the object passed must implement IDispatch.
         /// </summary>
+        [DispId(0x1a), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern void createVrmlFromURL([MarshalAs(UnmanagedType.BStr)] string url, [MarshalAs(UnmanagedType.IDispatch)] object node, [MarshalAs(UnmanagedType.BStr)] string @event);
         [DispId(0x1b), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.IUnknown)]
         public virtual extern object getNode([MarshalAs(UnmanagedType.BStr)] string name);
@@ -84,12 +84,12 @@ namespace Contact3DLib {
         /// </summary>
         [DispId(0x22), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void endUpdate();
-        [DispId(0x23), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        public virtual extern int setTimerInterval(int interval);
         /// <summary>
         /// The interval goes across as a plain 32-bit int, and the int return value comes straight
         /// from the control.
         /// </summary>
+        [DispId(0x23), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        public virtual extern int setTimerInterval(int interval);
         [DispId(0x24), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern bool isSceneLoaded();
         [DispId(0x25), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
